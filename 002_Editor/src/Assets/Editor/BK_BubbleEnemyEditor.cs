@@ -1,0 +1,7 @@
+using UnityEditor;
+using UnityEngine;
+
+[CustomEditor(typeof(BK_BubbleEnemy))]
+public class BK_BubbleEnemyEditor : Editor
+{
+}

@@ -1,0 +1,7 @@
+using UnityEditor;
+using UnityEngine;
+
+[CustomEditor(typeof(BK_BubbleSpline))]
+public class BK_BubbleSplineEditor : Editor
+{
+}
