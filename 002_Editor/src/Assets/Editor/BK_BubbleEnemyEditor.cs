@@ -1,7 +1,0 @@
-using UnityEditor;
-using UnityEngine;
-
-[CustomEditor(typeof(BK_BubbleEnemy))]
-public class BK_BubbleEnemyEditor : Editor
-{
-}
